@@ -1,0 +1,20 @@
+using Enterprise.Configuration;
+using Enterprise.Configuration.Subsets.Scheduling;
+
+namespace Configuration.SecurityForExchange.Antivirus
+{
+    /// <summary>
+    /// Only the schedule that matches Type is relevant; the other two may still hold values.
+    /// </summary>
+    public interface IVsapiBackgroundScanningScheduleSettings
+    {
+        [DefaultPropertyValue(BackgroundScanningScheduleType.Manually)]
+        BackgroundScanningScheduleType Type { get; set; }
+
+        IEveryDaySchedule EveryDaySchedule { get; set; }
+
+        IDaysOfWeekSchedule SelectedDaysSchedule { get; set; }
+
+        IMonthlySchedule MonthlySchedule { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Enterprise.Common
+{
+    /// <summary>
+    /// Sealed, so the serialization constructor is private rather than protected.
+    /// </summary>
+    [Serializable]
+    public sealed class ContractViolationException : Exception
+    {
+        public ContractViolationException()
+        {
+        }
+
+        public ContractViolationException(string message)
+            : base(message)
+        {
+        }
+
+        public ContractViolationException(string message, Exception inner)
+            : base(message, inner)
+        {
+        }
+
+        private ContractViolationException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

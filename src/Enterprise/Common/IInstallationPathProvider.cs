@@ -1,0 +1,10 @@
+namespace Enterprise.Common
+{
+    /// <summary>
+    /// The folder where the product is installed.
+    /// </summary>
+    public interface IInstallationPathProvider
+    {
+        string InstallationPath { get; }
+    }
+}

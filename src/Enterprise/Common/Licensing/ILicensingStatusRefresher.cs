@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Licensing
+{
+    public interface ILicensingStatusRefresher
+    {
+        void RefreshLicensingStatus();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Logging
+{
+    public interface ISupportInformationLogger
+    {
+        void Log(string message);
+    }
+}

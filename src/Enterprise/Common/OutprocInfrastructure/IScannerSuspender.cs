@@ -1,0 +1,7 @@
+namespace Enterprise.Common.OutprocInfrastructure
+{
+    public interface IScannerSuspender
+    {
+        void SetSuspendMode();
+    }
+}

@@ -1,0 +1,13 @@
+using Enterprise.Common.Interop.Interfaces;
+
+namespace Enterprise.Common.PostMortemDebugging
+{
+  /// <summary>
+  /// Discards every message; for places that require an IInteropLogger but need no output.
+  /// </summary>
+  public class NullInteropLogger : IInteropLogger
+  {
+    public void Write( EventSeverity severity, string eventMessage )
+    {}
+  }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Remoting
+{
+    public interface IRemoteCallsMonitor
+    {
+        IRemoteCall RegisterRemoteCall();
+    }
+}

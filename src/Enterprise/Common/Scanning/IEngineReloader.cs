@@ -1,0 +1,11 @@
+using System.ServiceModel;
+
+namespace Enterprise.Common.Scanning
+{
+    [ServiceContract]
+    public interface IEngineReloader
+    {
+        [OperationContract]
+        void Reload();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Scheduling.LocalTimedScheduling
+{
+    public interface ILocalTaskRunnerFactory
+    {
+        ITaskRunner GetTaskRunner(string taskId);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Services
+{
+    public interface IProviderFactory
+    {
+        IProvider GetProvider(string serverName);
+    }
+}

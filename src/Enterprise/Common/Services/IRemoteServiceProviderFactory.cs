@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Services
+{
+    public interface IRemoteServiceProviderFactory : IProviderFactory
+    {
+        IRemoteServiceProvider GetRemoteServiceProvider(string serverName);
+    }
+}

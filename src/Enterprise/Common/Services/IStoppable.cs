@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Services
+{
+    public interface IStoppable
+    {
+        void Stop();
+    }
+}

@@ -1,0 +1,8 @@
+namespace Enterprise.Common.Services
+{
+    public enum RemoteProviderEvent
+    {
+        ConnectionLost,
+        ConnectionEstablished
+    }
+}

@@ -1,0 +1,8 @@
+namespace Enterprise.Common.Services.ServiceProcessManagement
+{
+    public enum ProcessLifeCycleEvents
+    {
+        ProcessStarted,
+        ProcessExited
+    }
+}

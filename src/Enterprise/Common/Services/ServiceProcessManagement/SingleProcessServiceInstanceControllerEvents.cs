@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Services.ServiceProcessManagement
+{
+    public enum SingleProcessServiceInstanceControllerEvents
+    {
+        ServiceWasDestroyed
+    }
+}

@@ -1,0 +1,10 @@
+namespace Enterprise.Configuration
+{
+    /// <summary>
+    /// Subset type manager event kinds.
+    /// </summary>
+    public enum SubsetTypeManagerEventType: int
+    {
+        CodeGenerationWarning,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Enterprise.Configuration.Subsets.DeploymentInformation
+{
+    /// <summary>
+    /// Identifies one deployed component.
+    /// </summary>
+    [Storage.FileStored]
+    public interface IComponentInformation
+    {
+        string ComponentId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Configuration.Subsets.Updates
+{
+	public interface IUpdaterTransactionSubset
+	{
+		bool UpdateTransactionIsInProgress { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace Enterprise.Configuration.Subsets.Updates
+{
+	public enum UpdateSourceUsagePolicy 
+	{
+		Vendor,
+		UserSpecified,
+		DistributedStorage
+	}
+}

@@ -1,0 +1,9 @@
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+
+namespace Enterprise.Configuration.Validation
+{
+	public interface IValidator
+	{
+		ValidationResults Validate(object value);
+	}
+}

@@ -1,0 +1,8 @@
+namespace Enterprise.InfoCollector.Archiving
+{
+
+    public interface IArchiveFactory
+    {
+        IArchive Create(string archiveFilePath);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Enterprise.InfoCollector
+{
+	public interface IInfoAspectProducer
+	{
+		IEnumerable<IInfoAspect> Produce();
+	}
+}

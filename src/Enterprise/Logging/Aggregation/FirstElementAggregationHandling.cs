@@ -1,0 +1,8 @@
+namespace Enterprise.Logging.Aggregation
+{
+	public enum FirstElementAggregationHandling
+	{
+		HandleSeparetely,
+		TreatAsOthers
+	}
+}

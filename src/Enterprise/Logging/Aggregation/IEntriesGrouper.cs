@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Logging.Aggregation
+{
+	public interface IEntriesGrouper<T> : IDisposable
+	{
+		void Add(T item);
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Logging.Aggregation
+{
+    public interface IEntriesGrouperFactory<TEntry>
+    {
+        IEntriesGrouper<TEntry> CreateEntriesGrouper(Action<TEntry> entryProcessor);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Logging.Aop
+{
+	public interface IVerboseLogger
+	{
+		void Write(Func<string> messageCreator);
+	}
+}

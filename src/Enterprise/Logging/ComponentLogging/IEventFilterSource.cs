@@ -1,0 +1,7 @@
+namespace Enterprise.Logging.ComponentLogging
+{
+	public interface IEventFilterSource
+	{
+		ITraceListenerEventFilter GetEventFilter(string listenerId);
+	}
+}

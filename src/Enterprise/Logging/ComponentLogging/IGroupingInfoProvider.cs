@@ -1,0 +1,7 @@
+namespace Enterprise.Logging.ComponentLogging
+{
+	public interface IGroupingInfoProvider
+	{
+		GroupingInfo GetGroupingInfoForEventId(int eventId);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Logging.ComponentLogging
+{
+	public interface ITraceListenerEventFilter
+	{
+		bool Allow(int eventId);
+	}
+}

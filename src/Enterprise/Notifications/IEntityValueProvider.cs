@@ -1,0 +1,9 @@
+namespace Enterprise.Notifications
+{
+	public interface IEntityValueProvider
+	{
+		bool CanGetValue(string entityName);
+
+        string GetValue(string entityName);
+	}
+}

@@ -1,0 +1,7 @@
+namespace Enterprise.Notifications
+{
+	public interface INotifier
+	{
+		void Notify(IEntityValueProvider valueProvider);
+	}
+}

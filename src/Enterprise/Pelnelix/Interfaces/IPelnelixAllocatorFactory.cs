@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Pelnelix.Interfaces
+{
+	public interface IPelnelixAllocatorFactory
+	{
+		IntPtr GetNativeAllocatorFactory();
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Enterprise.Pelnelix.Interfaces
+{
+	public interface IPelnelixServiceLocator: IDisposable
+	{
+		void UpdateComponentFiles(string componentName, string[] updatedFiles);
+	}
+}

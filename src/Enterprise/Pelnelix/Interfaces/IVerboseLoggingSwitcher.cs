@@ -1,0 +1,7 @@
+namespace Enterprise.Pelnelix.Interfaces
+{
+	public interface IVerboseLoggingSwitcher
+	{
+		void EnableVerboseLogging(bool enable);
+	}
+}
