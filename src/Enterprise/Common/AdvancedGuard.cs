@@ -33,6 +33,16 @@ namespace Enterprise.Common {
       NullValidator<T>.Validate(argument);
     }
 
+    /// <summary>
+    /// The form some callers use: the values themselves, checked in order.
+    /// </summary>
+    [DebuggerStepThrough]
+    public static void CheckValuesNotNull(params object[] arguments) {
+      for(int index = 0; index < arguments.Length; index++) {
+        Guard.CheckNotNull(arguments[index], "argument " + index);
+      }
+    }
+
     static class NullValidator<T> {
       static readonly MethodInfo CheckMethodInfo = new Func<object, string, object>(Check).Method;
       static readonly Action<T> CheckAction = CreateCheckAction();

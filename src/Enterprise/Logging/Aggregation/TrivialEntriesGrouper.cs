@@ -1,6 +1,7 @@
 using System;
 
 using Enterprise.Common;
+using JetBrains.Annotations;
 
 namespace Enterprise.Logging.Aggregation
 {

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 
 using Enterprise.Common;
+using JetBrains.Annotations;
 
 namespace Enterprise.Logging.Aop
 {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 
 using Enterprise.Common;
+using JetBrains.Annotations;
 using Enterprise.Common.DatabaseAccess;
 using Enterprise.Common.Localizing;
 using Enterprise.Common.Logging;

@@ -15,6 +15,11 @@ namespace Enterprise.Configuration.Subsets.Ui.Mmc.Backup.Model
         [XmlSerializationTypeMapping(typeof(Decimal))]
         Decimal = 3,
         String = 4,
-        DictionaryItem
+        DictionaryItem,
+
+        // The names SupportedValueType.2.cs gives the same types.
+        Integer = Int64,
+        Varchar = String,
+        DateAndTime = DateTime
     }
 }
