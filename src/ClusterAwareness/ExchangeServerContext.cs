@@ -28,7 +28,7 @@ namespace ClusterAwareness
                 // A non-empty active server name means this node is passive and reports that name.
                 // Otherwise the status depends only on Node.IsClustered.
                 var status = (activeServerName != string.Empty) 
-				                ? ServerStatus.PassiveNode 
+				                ? ServerStatus.Passive 
                                 : (Node.IsClustered)
                                     ? ServerStatus.InCluster
                                     : ServerStatus.NotClustered;

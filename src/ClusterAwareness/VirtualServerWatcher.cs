@@ -115,7 +115,7 @@ namespace ClusterAwareness
         public VirtualServerWatcher(IComponentLogger logger)
         {
             AdvancedGuard.CheckValuesNotNull(
-                new Hm<IComponentLogger>(logger)
+                new { logger }
                 );
 
             // No handler can be subscribed during construction, so an activation raised from here

@@ -32,7 +32,7 @@ namespace Common
     {
       // Looks only under the Wow6432Node view of the registry.
       string registryPath = string.Format(@"Software\Wow6432Node\Microsoft\{0}\{1}", pathElement, roleName);
-      using (RegistryKey registryKey = Registry.LocalMachine.OpenSubKey(registryPath, false))
+      using (RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(registryPath, false))
       {
         // The key must exist and must have ConfiguredVersion; a key without it does not count as
         // installed.

@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
+using Enterprise.Common.Collections;
 using Enterprise.Common.ExtensionAlgorithms;
 using Enterprise.InfoCollector;
 using Enterprise.Common;

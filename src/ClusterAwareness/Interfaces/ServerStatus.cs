@@ -18,6 +18,11 @@ namespace ClusterAwareness.Interfaces
         /// <summary>
         /// Standalone server.
         /// </summary>
-        NotClustered
+        NotClustered,
+
+        /// <summary>
+        /// Cluster node that holds no Exchange virtual server.
+        /// </summary>
+        InCluster
     }
 }

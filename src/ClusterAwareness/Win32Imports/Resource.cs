@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Text;
 using Enterprise.Common;
+using Enterprise.Common.Collections;
 using Enterprise.Common.ExtensionAlgorithms;
 using Enterprise.Common.Interop;
 using Microsoft.Win32.SafeHandles;

@@ -4,7 +4,6 @@ namespace Common.Configuration
 	using System.Collections.Generic;
 	using System.Linq;
 
-	using Common.Facades.Models.Diagnostics;
 
 	using Enterprise.Common;
 	using Enterprise.Common.Threading;

@@ -5,7 +5,6 @@ namespace Common.Configuration
 	using Enterprise.Configuration;
 	using Enterprise.Configuration.ClientHolder.Interfaces;
 
-	using Common.Facades.Models.Diagnostics;
 
 	using Enterprise.Common;
 	using Enterprise.Common.Helpers;

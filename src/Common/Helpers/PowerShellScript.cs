@@ -5,7 +5,7 @@ namespace Common.Helpers
 	using System.IO;
 	using System.Runtime.InteropServices;
 
-	using Configuration.SecurityForExchange;
+	using global::Configuration.SecurityForExchange;
 
 	using Enterprise.Common;
 	using Enterprise.Common.Logging;

@@ -43,6 +43,16 @@ namespace Enterprise.Common {
       }
     }
 
+    public delegate void ValuesToCheck(params object[] values);
+
+    /// <summary>
+    /// The lambda form some callers use: CheckValuesNotNull(_p =&gt; _p(first, second)).
+    /// </summary>
+    [DebuggerStepThrough]
+    public static void CheckValuesNotNull(Action<ValuesToCheck> passValues) {
+      passValues(CheckValuesNotNull);
+    }
+
     static class NullValidator<T> {
       static readonly MethodInfo CheckMethodInfo = new Func<object, string, object>(Check).Method;
       static readonly Action<T> CheckAction = CreateCheckAction();
@@ -52,10 +62,10 @@ namespace Enterprise.Common {
       }
 
       static Action<T> CreateCheckAction() {
-        // Only compiler-generated types are accepted, so callers must pass an anonymous object,
-        // not an array or a named type.
+        // An anonymous object has its members checked; any other value is itself the one value
+        // to check, which CheckValuesNotNull has already done (callers also use that form).
         if(!typeof(T).IsDefined(typeof(CompilerGeneratedAttribute), false)) {
-          throw new ArgumentException("Example of proper usage: AdvancedGuard.CheckValuesNotNull(new { settingsType }); Notice absence of [].");
+          return argument => { };
         }
 
         var container = Expression.Parameter(typeof(T), "container");

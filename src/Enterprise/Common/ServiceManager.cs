@@ -3,7 +3,6 @@ namespace Enterprise.Common
     using System;
     using System.Diagnostics;
     using System.ServiceProcess;
-    using Enterprise.Common.Resources;
 
     /// <summary>
     /// Provides methods to manage services on the local computer.

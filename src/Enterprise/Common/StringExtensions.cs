@@ -21,5 +21,13 @@ namespace Enterprise.Common
 		{
 			return @this.Any(item => item.Equals(value, comparisonType));
 		}
+
+		/// <summary>
+		/// The value itself, or defaultValue when the value is null or empty.
+		/// </summary>
+		public static string IfNullOrEmpty(this string value, string defaultValue)
+		{
+			return string.IsNullOrEmpty(value) ? defaultValue : value;
+		}
 	}
 }

@@ -41,7 +41,7 @@ namespace Enterprise.Configuration
 		}
 
 		public static Func<TInterface> RegisterSingletonWithPersistenceManager<TInterface, TClass>(
-			ILiteContainerContentManager container,
+			this ILiteContainerContentManager container,
 			Func<ISubsetTypeManager> getSubsetTypeManager,
 			Func<IValidator> getValidator,
 			Func<IConfigurationManager> getConfigurationManager,

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using Enterprise.Common;
 using Enterprise.Common.Collections;
 using Enterprise.Common.ExtensionAlgorithms;
-using Enterprise.Common.Support;
 
 namespace Enterprise.InfoCollector
 {

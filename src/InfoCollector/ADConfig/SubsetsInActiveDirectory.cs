@@ -117,4 +117,29 @@ namespace InfoCollector.ADConfig
             return path.Substring(indexOfProtocolSeparator + "://".Length);
         }
     }
+
+    internal static class ConstWrapper
+    {
+        /// <summary>
+        /// Names of the directory containers that hold stored subsets; changing them points lookups
+        /// at a different place.
+        /// </summary>
+        public const string RootContainerName = "DaldarioLab";
+        public const string StorageContainerName = "RENVILIA8.0";
+        public const string ContainerClassName = "container";
+    }
+
+    public interface IEnvironmentProvider
+    {
+        Boolean IsOnCluster { get; }
+        Boolean IsNodeActive { get; }
+    }
+
+    public interface ISubsetsInActiveDirectory
+    {
+        /// <summary>
+        /// Returns data stored under the given path prefix.
+        /// </summary>
+        ICollection<SubsetInActiveDirectoryData> GetAllStoredData(string pathPrefix);
+    }
 }

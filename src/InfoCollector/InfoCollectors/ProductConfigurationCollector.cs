@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using Enterprise.Common;
 using Enterprise.Common.ActiveDirectory;
+using Enterprise.Common.Collections;
 using Enterprise.Common.ExtensionAlgorithms;
 using Enterprise.InfoCollector;
 using InfoCollector.ADConfig;

@@ -8,18 +8,20 @@ namespace InfoCollector.Miscellaneous
         #region properties
 
         /// <summary>
-        /// A new set of collector instances is created on each access; the order here is the order
-        /// callers see.
+        /// The same collector instances on each access, so the saved selections, keyed by
+        /// collector, find the collectors offered; the order here is the order callers see.
         /// </summary>
         public static IEnumerable<IInfoAspectCollector> Collectors
         {
-            get
-            {
-                yield return new EnvironmentInfoCollector();
-                yield return new LogsCollector();
-                yield return new ProductConfigurationCollector();
-            }
+            get { return KnownCollectors; }
         }
+
+        static readonly IInfoAspectCollector[] KnownCollectors =
+            {
+                new EnvironmentInfoCollector(),
+                new LogsCollector(),
+                new ProductConfigurationCollector()
+            };
         #endregion
     }
 }

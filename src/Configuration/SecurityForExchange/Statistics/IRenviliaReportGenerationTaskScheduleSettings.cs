@@ -7,7 +7,7 @@ namespace Configuration.SecurityForExchange.Statistics
     /// Adds report area, detail level and type to the generic report task settings.
     /// </summary>
     public interface IRenviliaReportGenerationTaskScheduleSettings :
-        IIdentifiable, IReportGenerationTaskSettings
+        IIdentifiable, IReportGenerationTaskSettingsBase
     {
         ReportArea ReportArea { get; set; }
 

@@ -49,7 +49,7 @@ namespace Enterprise.Common.ActiveDirectory {
 		/// Each result maps every requested attribute to its values, empty when the object lacks
 		/// it. Attribute names are looked up lower-cased in the search result.
 		/// </summary>
-		public QueryResult Find(string query, string[] attributesToLoad) {
+		public QueryResult Find(string query, params string[] attributesToLoad) {
             return ExecuteWithExceptionLogging(() => {
 				_componentLogger.WriteVerbose("Executing AD query. Base Path: " + Path + "; Query: " + query);
 

@@ -26,7 +26,7 @@ namespace Enterprise.Common.ActiveDirectory
         /// найденный экземпляр элемента каталога.
         /// </param>
         /// <returns>Объект, найденный по заданному запросу.</returns>
-        QueryResult Find(string query, string[] attributesToLoad);
+        QueryResult Find(string query, params string[] attributesToLoad);
 
         /// <summary>
         /// Устанавливает разрешения безопасности для каталога и владельца.

@@ -65,7 +65,7 @@ namespace Enterprise.Common.DatabaseAccess
         {
             // A null or DBNull result is treated as a broken expectation rather than a valid
             // answer.
-            return DefaultableExecuteScalar(connection, commandText, commandParameters, () => { throw new InvariantViolationException("null is not a valid result for: " + commandText); });
+            return DefaultableExecuteScalar<object>(connection, commandText, commandParameters, () => { throw new InvariantViolationException("null is not a valid result for: " + commandText); });
         }
 
         public static T ExecuteScalar<T>([NotNull, InstantHandle] this IDbConnection connection, [NotNull] string commandText)

@@ -9,6 +9,7 @@ namespace Enterprise.Common.DatabaseAccess
     using System.Linq;
     using System.Text;
 
+    using Enterprise.Common.Collections;
     using Enterprise.Common.ExtensionAlgorithms;
 
     using JetBrains.Annotations;

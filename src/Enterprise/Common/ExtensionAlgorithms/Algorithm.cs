@@ -16,7 +16,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// <typeparam name="T">Item type.</typeparam>
     /// <param name="iterator">Source collection.</param>
     /// <param name="action">Action to perform.</param>
-    public static void ForEach<T>(System.Collections.IEnumerable iterator, Action<T> action)
+    public static void ForEach<T>(this System.Collections.IEnumerable iterator, Action<T> action)
     {
       // Cast<T> throws InvalidCastException on the first item not convertible to T, after the
       // action has already run on earlier items.
@@ -45,7 +45,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// <param name="iterator">Source collection.</param>
     /// <param name="match">Matching function.</param>
     /// <returns>True if item exists.</returns>
-    public static bool Exists<T>(IEnumerable<T> iterator, Func<T, bool> match)
+    public static bool Exists<T>(this IEnumerable<T> iterator, Func<T, bool> match)
     {
       AdvancedGuard.CheckValuesNotNull(iterator, match);
       return iterator.Any(match);
@@ -54,7 +54,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// <summary>
     /// Items are counted as objects, so the match function receives each item boxed or uncast.
     /// </summary>
-    public static int CountIf(System.Collections.IEnumerable iterator, Func<object, bool> match)
+    public static int CountIf(this System.Collections.IEnumerable iterator, Func<object, bool> match)
     {
       AdvancedGuard.CheckValuesNotNull(iterator, match);
       return iterator.Cast<object>().Count(match);
@@ -69,7 +69,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// <param name="converter">Converter.</param>
     /// <param name="dest">Dest colection.</param>
     /// <returns>Coverted collection.</returns>
-    public static ICollection<TOutput> ConvertAll<TOutput, T>(IEnumerable<T> collection, Converter<T, TOutput> converter, ICollection<TOutput> dest)
+    public static ICollection<TOutput> ConvertAll<TOutput, T>(this IEnumerable<T> collection, Converter<T, TOutput> converter, ICollection<TOutput> dest)
     {
       AdvancedGuard.CheckValuesNotNull(collection, converter, dest);
       // Items are appended to dest as given, without clearing it; the same collection is returned
@@ -87,7 +87,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// <param name="collection">Source collection.</param>
     /// <param name="converter">Converter.</param>
     /// <returns>Coverted collection.</returns>
-    public static IEnumerable<TOutput> ConvertAll<TInput, TOutput>(IEnumerable<TInput> collection, Converter<TInput, TOutput> converter)
+    public static IEnumerable<TOutput> ConvertAll<TInput, TOutput>(this IEnumerable<TInput> collection, Converter<TInput, TOutput> converter)
     {
       AdvancedGuard.CheckValuesNotNull(collection, converter);
       // Deferred: the converter runs only when the result is enumerated, and again on every
@@ -102,7 +102,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// <param name="collection">Source collection.</param>
     /// <param name="converter">Converter.</param>
     /// <returns>Coverted collection.</returns>
-    public static IEnumerable<TOutput> ConvertAll<TOutput>(System.Collections.IEnumerable collection, Converter<object, TOutput> converter)
+    public static IEnumerable<TOutput> ConvertAll<TOutput>(this System.Collections.IEnumerable collection, Converter<object, TOutput> converter)
     {
       AdvancedGuard.CheckValuesNotNull(collection, converter);
       // Each non-generic item is passed as an object; the converter does any casting.
@@ -114,7 +114,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     /// </summary>
     /// <param name="collection">Source collection.</param>
     /// <returns>Collection of unique pointers to elements.</returns>
-    public static System.Collections.IEnumerable Unique(System.Collections.IEnumerable collection)
+    public static System.Collections.IEnumerable Unique(this System.Collections.IEnumerable collection)
     {
       AdvancedGuard.CheckValuesNotNull(collection);
 

@@ -57,6 +57,43 @@ namespace Enterprise.Common.Interop
             _stream.SetLength(value);
         }
 
+        /// <summary>
+        /// Reads up to count bytes from the current position and writes them to stream; both
+        /// totals are reported as 64-bit values.
+        /// </summary>
+        void IStream.CopyTo(IStream stream, long count, IntPtr bytesReadPtr, IntPtr bytesWrittenPtr)
+        {
+            var buffer = new byte[Math.Min(count, 4096)];
+            long totalRead = 0;
+            long totalWritten = 0;
+
+            using (SafeCoAllocatedMemoryHandle writtenPtr = Win32Imports.CoTaskMemAlloc(Marshal.SizeOf(typeof(int))))
+            {
+                while (totalRead < count)
+                {
+                    int read = _stream.Read(buffer, 0, (int)Math.Min(buffer.Length, count - totalRead));
+                    if (read == 0)
+                    {
+                        break;
+                    }
+
+                    totalRead += read;
+                    stream.Write(buffer, (uint)read, writtenPtr.DangerousGetHandle());
+                    totalWritten += (uint)Marshal.ReadInt32(writtenPtr.DangerousGetHandle());
+                }
+            }
+
+            if (bytesReadPtr != IntPtr.Zero)
+            {
+                Marshal.WriteInt64(bytesReadPtr, totalRead);
+            }
+
+            if (bytesWrittenPtr != IntPtr.Zero)
+            {
+                Marshal.WriteInt64(bytesWrittenPtr, totalWritten);
+            }
+        }
+
         void IStream.Commit(StorageCommitConditions commitFlags)
         {
             throw new NotSupportedException();

@@ -4,6 +4,19 @@ using Enterprise.Common.Logging;
 namespace Enterprise.Common.LiteContainer
 {
     /// <summary>
+    /// A container whose content is registered, then completed, and which disposes the objects it
+    /// created.
+    /// </summary>
+    public interface ILiteContainer : ILiteContainerContentManager, ILiteContainerLifeCycleManager, System.IDisposable
+    {
+    }
+    /// <summary>
+    /// Registration and lookup of object providers.
+    /// </summary>
+    public interface ILiteContainerContentManager : ILiteContainerAccessor, ILiteContainerRegistrar
+    {
+    }
+    /// <summary>
     /// Providers are looked up by identifier or by type; one type may map to several providers.
     /// </summary>
     public interface ILiteContainerAccessor

@@ -31,9 +31,9 @@ namespace Enterprise.Common.PelnelixTracer
 
         public void WriteMessage(PelnelixTraceLevel traceLevel, string message)
         {
-            // Disabled is dropped silently before the mapping lookup, so it needs no dictionary
+            // None is dropped silently before the mapping lookup, so it needs no dictionary
             // entry.
-            if (traceLevel == PelnelixTraceLevel.Disabled)
+            if (traceLevel == PelnelixTraceLevel.None)
             {
                 return;
             }

@@ -15,6 +15,11 @@ namespace Enterprise.Common.Spring
             DirectorySpecificFileSystemResource.Register();
         }
 
+        public EmbeddedApplicationContext(params string[] configurationLocations)
+            : this(true, null, true, null, configurationLocations)
+        {
+        }
+
         public EmbeddedApplicationContext(bool refresh, string name, bool caseSensitive, IApplicationContext parentContext, params string[] configurationLocations)
             : base(false, name, caseSensitive, parentContext, configurationLocations)
         {

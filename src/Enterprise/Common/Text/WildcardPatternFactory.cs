@@ -15,7 +15,7 @@ namespace Enterprise.Common.Text
         public static Regex Create(string pattern, WildcardPatternMatching matching)
         {
             var stringPattern = CreateStringPattern(pattern);
-            return new Regex(stringPattern, matching == WildcardPatternMatching.Insensitive ? RegexOptions.IgnoreCase : RegexOptions.None);
+            return new Regex(stringPattern, matching == WildcardPatternMatching.IgnoreCase ? RegexOptions.IgnoreCase : RegexOptions.None);
         }
 
         /// <summary>

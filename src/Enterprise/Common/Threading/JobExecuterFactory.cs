@@ -18,7 +18,7 @@ namespace Enterprise.Common.Threading
 			IJobExecuter wrappedExecuter = CreateCoreJobExecuter();
 
 			var handlingJobExecuter = new ExceptionHandlingJobExecuter(wrappedExecuter, jobExceptionHandlingStrategy);
-			var loggingJobExecuter = new ErrorLoggingJobExecuter(handlingJobExecuter, logger);
+			var loggingJobExecuter = new ErrorLoggingJobExecuter(handlingJobExecuter, logger.WriteError);
 
 			return new DisposingJobExecuter(loggingJobExecuter,
 				loggingJobExecuter,

@@ -6,6 +6,7 @@ namespace Enterprise.Logging.TraceListeners
     using System.Linq;
     using Enterprise.Common;
     using Enterprise.Common.Collections;
+    using Enterprise.Common.Threading;
     using Enterprise.Common.Threading.SynchronizedCollections;
 
     /// <summary>

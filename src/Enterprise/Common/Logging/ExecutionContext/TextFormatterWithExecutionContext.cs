@@ -5,10 +5,24 @@ using Microsoft.Practices.EnterpriseLibrary.Logging.Configuration;
 namespace Enterprise.Common.Logging.ExecutionContext
 {
     /// <summary>
-    /// Formatter type kept distinct so logging configuration can name it; it adds nothing to the
-    /// base text formatter.
+    /// The base text formatter plus the {executionContext} token: the execution context current
+    /// when the entry is formatted.
     /// </summary>
     public class TextFormatterWithExecutionContext : Microsoft.Practices.EnterpriseLibrary.Logging.Formatters.TextFormatter
     {
+        private const string ExecutionContextToken = "{executionContext}";
+        private readonly IExecutionContextGetter _executionContextGetter;
+
+        public TextFormatterWithExecutionContext(string template, IExecutionContextGetter executionContextGetter)
+            : base(template)
+        {
+            AdvancedGuard.CheckValuesNotNull(template, executionContextGetter);
+            _executionContextGetter = executionContextGetter;
+        }
+
+        public override string Format(LogEntry log)
+        {
+            return base.Format(log).Replace(ExecutionContextToken, _executionContextGetter.GetCurrentExecutionContext());
+        }
     }
 }

@@ -143,7 +143,7 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 
 			try
 			{
-				providerPool = new ObjectsPool<IProvider>(() => new WrappingServiceProvider(_serviceProviderFromProcess.GetProviderFromProcess(serviceProcess), _toProvidedServicesAspectApplier), _maxServiceUsageCount);
+				providerPool = new ObjectsPool<IProvider>(invalidator => new WrappingServiceProvider(_serviceProviderFromProcess.GetProviderFromProcess(serviceProcess), _toProvidedServicesAspectApplier), _maxServiceUsageCount);
 				serviceHolder = new ServiceHolder(providerPool, serviceProcess, _outprocKillerByProcessTerminator, ServiceProcessExitedEventHandler, _crashDumpCreator);
 			}
 			catch (Exception)

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using Enterprise.Common.Fluent;
 using Enterprise.Common.Remoting;
 using Enterprise.Common.Threading;
 

@@ -1,0 +1,11 @@
+using Configuration.SecurityForExchange.GlobalStorage;
+
+namespace Configuration.SecurityForExchange.ExchangeServer
+{
+    /// <summary>
+    /// The product installations of every server.
+    /// </summary>
+    public interface IServerProductInstallationList : IGlobalListSubset<IServerProductInstallation>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Enterprise.Configuration.Subsets.Miscellaneous;
+
+namespace Configuration.SecurityForExchange.Updates
+{
+    /// <summary>
+    /// Proxy credentials used to download the distributed bases.
+    /// </summary>
+    public interface IBasesDistributionProxyAuthenticationSettings : IProxyAuthenticationSettings
+    {
+    }
+}

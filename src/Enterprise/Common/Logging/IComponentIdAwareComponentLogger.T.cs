@@ -1,0 +1,7 @@
+namespace Enterprise.Common.Logging
+{
+    public interface IComponentIdAwareComponentLogger<in T> : IComponentIdAwareComponentLogger, IComponentLogger<T>
+        where T : struct
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Enterprise.Common.Logging
+{
+    /// <summary>
+    /// A logger whose owner releases it when done.
+    /// </summary>
+    public interface IDisposableLogger : ILogger, IDisposable
+    {
+    }
+}
