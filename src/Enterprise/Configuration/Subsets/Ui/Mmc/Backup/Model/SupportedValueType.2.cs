@@ -1,0 +1,11 @@
+namespace Enterprise.Configuration.Subsets.Ui.Mmc.Backup.Model
+{
+	public enum SupportedValueType 
+	{
+		Integer,
+		Decimal,
+		Varchar,
+		DateAndTime,
+		DictionaryItem
+	}
+}
