@@ -35,7 +35,11 @@ namespace System.Management
     {
         internal ManagementObject(IDictionary<string, object> properties)
             : base(properties)
-        { }
+        {
+            Options = new ObjectGetOptions();
+        }
+
+        public ObjectGetOptions Options { get; set; }
     }
 
     public class ManagementClass : ManagementObject
@@ -46,10 +50,7 @@ namespace System.Management
             : base(new Dictionary<string, object>())
         {
             _className = path;
-            Options = new ObjectGetOptions();
         }
-
-        public ObjectGetOptions Options { get; set; }
 
         public ManagementObjectCollection GetInstances()
         {

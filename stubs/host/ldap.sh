@@ -11,12 +11,16 @@ action=${1:?start or stop}; ldap=$2/ldap
 configuration=CN=Configuration,DC=standin,DC=local
 names=(RootDSE "$configuration" "CN=RENVILIA8.0,CN=DaldarioLab,CN=Services,$configuration")
 
+# Ends the slapd whose pid file is $1, if any, and waits for it.
+halt() {
+    [ -f "$1" ] || return 0
+    pid=$(cat "$1")
+    kill "$pid" 2>/dev/null || true
+    while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done
+}
+
 stop() {
-    if [ -f "$ldap/slapd.pid" ]; then
-        pid=$(cat "$ldap/slapd.pid")
-        kill "$pid" 2>/dev/null || true
-        while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done
-    fi
+    halt "$ldap/slapd.pid"
     hosts=$(awk -v names="${names[*]}" 'BEGIN { n = split(tolower(names), a, " "); for (i = 1; i <= n; i++) drop[a[i]] }
         { line = $1; kept = 0
           for (i = 2; i <= NF; i++) if (tolower($i) in drop) continue; else { line = line " " $i; kept++ }
@@ -29,8 +33,8 @@ stop) stop ;;
 start)
     stop
     # Debian's own slapd (started by the package) would hold port 389.
-    if [ -f /run/slapd/slapd.pid ]; then kill "$(cat /run/slapd/slapd.pid)" 2>/dev/null || true; sleep 1; fi
-    rm -rf "$ldap"; mkdir -p "$ldap/db"
+    halt /run/slapd/slapd.pid
+    rm -rf "$ldap"; mkdir -p "$ldap/db"; ldap=$(cd "$ldap" && pwd)
     sed -e "s|@LDAP@|$ldap|g" -e "s|@DATA@|$data|g" "$data/slapd.conf" > "$ldap/slapd.conf"
     sed "s|@SERVER@|$(hostname)|g" "$data/data.ldif" > "$ldap/data.ldif"
     slapadd -q -f "$ldap/slapd.conf" -l "$ldap/data.ldif"
@@ -38,7 +42,8 @@ start)
     printf '%s\n' "$hosts" > /etc/hosts
     slapd -f "$ldap/slapd.conf" -h ldap://localhost/
     for _ in $(seq 50); do
-        ldapsearch -x -LLL -H ldap://RootDSE/ -b '' -s base configurationNamingContext >/dev/null 2>&1 && exit 0
+        ldapsearch -x -LLL -H ldap://RootDSE/ -b '' -s base configurationNamingContext 2>/dev/null |
+            grep -q configurationNamingContext && exit 0
         sleep 0.2
     done
     echo "ldap.sh: slapd does not answer" >&2; exit 1 ;;

@@ -12,7 +12,8 @@ namespace Common.ActiveDirectoryConfigurationStorage
     /// <summary>
     /// Keeps a subset as an msDS-App-Configuration object named after the settings type, inside the
     /// container that the subclass names beneath the product container. The serialized subset is
-    /// kept as UTF-8 XML bytes in the object's msDS-ByteArray property.
+    /// kept in the object's msDS-ByteArray property as UTF-16 XML bytes, the encoding its XML
+    /// declaration names.
     /// </summary>
     public abstract class ActiveDirectoryConfigurationStorageBase : ISubsetStorage
     {
@@ -61,7 +62,7 @@ namespace Common.ActiveDirectoryConfigurationStorage
         public virtual void Save( object subset )
         {
             AdvancedGuard.CheckValuesNotNull( new { subset } );
-            var subsetBytes = Encoding.UTF8.GetBytes( ( (IXmlSerializer) ActiveDirectoryConfigurationStorageParameters.SubsetSerializer ).Serialize( subset ) );
+            var subsetBytes = Encoding.Unicode.GetBytes( ( (IXmlSerializer) ActiveDirectoryConfigurationStorageParameters.SubsetSerializer ).Serialize( subset ) );
 
             using ( var entry = OpenOrCreateSubsetEntry() )
             {
@@ -92,7 +93,7 @@ namespace Common.ActiveDirectoryConfigurationStorage
                 return SubsetLoadingResult.SubsetIsUnavailable;
             }
 
-            var serializedSubset = Encoding.UTF8.GetString( subsetBytes );
+            var serializedSubset = Encoding.Unicode.GetString( subsetBytes );
             if ( !ActiveDirectoryConfigurationStorageParameters.SubsetSerializer.CheckSubsetVersion( serializedSubset ) )
             {
                 ActiveDirectoryConfigurationStorageParameters.ConfigurationLogger.LogSubsetIsCorrupted( serializedSubset );
@@ -104,7 +105,7 @@ namespace Common.ActiveDirectoryConfigurationStorage
 
         protected object DeserializeSubset( byte[] subsetBytes )
         {
-            return ( (IXmlSerializer) ActiveDirectoryConfigurationStorageParameters.SubsetSerializer ).Deserialize( Encoding.UTF8.GetString( subsetBytes ) );
+            return ( (IXmlSerializer) ActiveDirectoryConfigurationStorageParameters.SubsetSerializer ).Deserialize( Encoding.Unicode.GetString( subsetBytes ) );
         }
 
         /// <summary>

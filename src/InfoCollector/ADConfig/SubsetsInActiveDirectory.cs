@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using Enterprise.Common;
 using Enterprise.Common.ActiveDirectory;
@@ -55,7 +56,8 @@ namespace InfoCollector.ADConfig
                     .Where(subsetDirectoryEntry => IsSubsetRegisteredInDescriptionProvider(subsetDirectoryEntry) &&
                                                    !CryptographyCodecProvider.ContainsSensitiveInformation(
                                                        GetSubsetFromAdoEntry(subsetDirectoryEntry)))
-                    .SelectMany(subsetDirectoryEntry => subsetDirectoryEntry["msDS-ByteArray"].OfType<byte[]>(),
+                    // Mono's directory services hand binary values back as text decoded from UTF-8.
+                    .SelectMany(subsetDirectoryEntry => subsetDirectoryEntry["msDS-ByteArray"].Select(value => value as byte[] ?? Encoding.UTF8.GetBytes((string) value)),
                                 (subsetDirectoryEntry, subsetData) =>
                                 new SubsetInActiveDirectoryData(
                                     CreateFileFullPathFromDistinguishedName(

@@ -18,6 +18,7 @@ namespace Common.Configuration.SubsetsInformation
 	using ScanExcludedItem = global::Configuration.SecurityForExchange.ScanExcludedItem;
 	using Profiles = global::Configuration.SecurityForExchange.Profiles;
 	using Diagnostics = global::Configuration.SecurityForExchange.Diagnostics;
+	using SubsetsClassification = global::Configuration.SecurityForExchange.SubsetsClassification;
 
 	/// <summary>
 	/// Fixed catalogue of configuration subsets, one SubsetDescription per settings interface, each

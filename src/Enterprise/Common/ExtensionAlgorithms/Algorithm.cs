@@ -21,7 +21,8 @@ namespace Enterprise.Common.ExtensionAlgorithms
       // Cast<T> throws InvalidCastException on the first item not convertible to T, after the
       // action has already run on earlier items.
       AdvancedGuard.CheckValuesNotNull(iterator, action);
-      iterator.Cast<T>().ForEach(action);
+      // Named explicitly: as an extension call it would bind back to this method.
+      CollectionExtensions.ForEach(iterator.Cast<T>(), action);
     }
 
     /// <summary>

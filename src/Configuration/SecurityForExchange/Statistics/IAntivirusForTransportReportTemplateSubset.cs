@@ -1,0 +1,9 @@
+namespace Configuration.SecurityForExchange.Statistics
+{
+    /// <summary>
+    /// Template of the scheduled transport antivirus report.
+    /// </summary>
+    public interface IAntivirusForTransportReportTemplateSubset : IScheduledReportTemplateSubset
+    {
+    }
+}
