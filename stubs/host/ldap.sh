@@ -2,6 +2,7 @@
 # Active Directory stand-in: OpenLDAP's slapd (Debian packages slapd, ldap-utils) serving the
 # configuration partition that InfoCollector reads. Usage (as root: it listens on port 389):
 #   ldap.sh start HOST_DIR   lays out config and database in HOST_DIR/ldap, starts slapd, waits
+#                            (with STANDIN_AD=none the root DSE names no configuration partition)
 #   ldap.sh stop HOST_DIR    stops it and takes the host names below out of /etc/hosts
 # The program binds serverless ("LDAP://RootDSE", "LDAP://CN=...,DC=standin,DC=local"); Mono reads
 # the part after "LDAP://" as a host name, so each such path is added as an alias of localhost.
@@ -35,15 +36,17 @@ start)
     # Debian's own slapd (started by the package) would hold port 389.
     halt /run/slapd/slapd.pid
     rm -rf "$ldap"; mkdir -p "$ldap/db"; ldap=$(cd "$ldap" && pwd)
-    sed -e "s|@LDAP@|$ldap|g" -e "s|@DATA@|$data|g" "$data/slapd.conf" > "$ldap/slapd.conf"
+    # STANDIN_AD=none: a plain directory, whose root DSE names no configuration partition.
+    sed -e "s|@LDAP@|$ldap|g" -e "s|@DATA@|$data|g" "$data/slapd.conf" |
+        if [ "${STANDIN_AD:-}" = none ]; then grep -v '^rootDSE'; else cat; fi > "$ldap/slapd.conf"
     sed "s|@SERVER@|$(hostname)|g" "$data/data.ldif" > "$ldap/data.ldif"
     slapadd -q -f "$ldap/slapd.conf" -l "$ldap/data.ldif"
     hosts=$(sed -E "0,/^[^#]*\slocalhost(\s.*)?$/s//& ${names[*]}/" /etc/hosts)
     printf '%s\n' "$hosts" > /etc/hosts
     slapd -f "$ldap/slapd.conf" -h ldap://localhost/
     for _ in $(seq 50); do
-        ldapsearch -x -LLL -H ldap://RootDSE/ -b '' -s base configurationNamingContext 2>/dev/null |
-            grep -q configurationNamingContext && exit 0
+        ldapsearch -x -LLL -H ldap://RootDSE/ -b '' -s base namingContexts 2>/dev/null |
+            grep -q namingContexts && exit 0
         sleep 0.2
     done
     echo "ldap.sh: slapd does not answer" >&2; exit 1 ;;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using Enterprise.Common;
 
 namespace InfoCollector.Miscellaneous
@@ -24,7 +25,7 @@ namespace InfoCollector.Miscellaneous
         /// <summary>
         /// Returns the version of the first role found, assuming all installed roles share one
         /// version; dictionary order is not guaranteed, so with differing versions the result may
-        /// be any of them.
+        /// be any of them. Empty when no Exchange role is installed.
         /// </summary>
         public string GetVersion()
         {
@@ -33,9 +34,8 @@ namespace InfoCollector.Miscellaneous
                 return roleVersion;
             }
 
-            // Callers receive this sentence instead of null or empty, so an empty check on the
-            // result does not detect a missing Exchange.
-            return "Could not find any Exchange Role installed on this computer, failed to detect Exchange version.";
+            Trace.WriteLine("Could not find any Exchange Role installed on this computer, failed to detect Exchange version.");
+            return string.Empty;
         }
 
         /// <summary>
