@@ -65,6 +65,7 @@ namespace ClusterAwareness
             // Each read copies every dictionary entry into _stateList as a descriptor.
             get
             {
+                ApplyPendingStates();
                 // Serialize with the _state list.
                 foreach (var pair in _state)
                 {
@@ -98,14 +99,28 @@ namespace ClusterAwareness
             get
             {
                 Guard.CheckNotEmpty(key, "key");
+                ApplyPendingStates();
                 // An unknown key throws KeyNotFoundException instead of returning a default state.
                 return _state[key];
             }
             set
             {
                 // Adds the key or overwrites its state.
+                ApplyPendingStates();
                 _state[key] = value;
             }
+        }
+
+        /// <summary>
+        /// Moves descriptors added to _stateList (for example by XmlSerializer) into _state.
+        /// </summary>
+        private void ApplyPendingStates()
+        {
+            foreach (var descriptor in _stateList)
+            {
+                _state[descriptor.ResourceName] = descriptor.ProtectionState;
+            }
+            _stateList.Clear();
         }
     }
 }
