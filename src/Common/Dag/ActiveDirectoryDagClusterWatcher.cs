@@ -54,8 +54,8 @@ namespace Common.Dag
                         ActiveDirectoryHelper.ToLdapPath(_activeDirectoryPathResolver.ConfigurationPartition)))
                 {
                     // Only groups whose back-link members include a server named like
-                    // Environment.MachineName are kept. The comparison is exact and
-                    // case-sensitive, and each group costs one directory bind per member.
+                    // Environment.MachineName are kept. The comparison ignores letter
+                    // case, and each group costs one directory bind per member.
                     var foundEntries =
                         configurationPartitionEntry.Find(
                             "(objectClass=msExchMDBAvailabilityGroup)",
@@ -78,7 +78,7 @@ namespace Common.Dag
                                         a.dagName,
                                         a.dagActiveDirectoryPath,
                                         dagMemberNames = GetDagMemberNames(a.dagEntry)
-                                    }).Where(a => a.dagMemberNames.Any(dagMemberName => dagMemberName == Environment.MachineName)).Select(
+                                    }).Where(a => a.dagMemberNames.Any(dagMemberName => string.Equals(dagMemberName, Environment.MachineName, StringComparison.OrdinalIgnoreCase))).Select(
                                     a => new { a.dagName, a.dagActiveDirectoryPath }).ToArray();
 
                     // Returning from inside the using still disposes the partition entry.
