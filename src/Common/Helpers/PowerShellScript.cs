@@ -4,6 +4,7 @@ namespace Common.Helpers
 	using System.Diagnostics;
 	using System.IO;
 	using System.Runtime.InteropServices;
+	using System.Threading.Tasks;
 
 	using global::Configuration.SecurityForExchange;
 
@@ -63,11 +64,13 @@ namespace Common.Helpers
 			// path under windir.
 			var process = ExecuteProcessSilently(new ProcessStartInfo(PowerShell20Exe, commandLine));
 
+			// Standard output is read in the background while standard error is read and the
+			// process is awaited.
+			var output = Task.Factory.StartNew(() => process.StandardOutput.ReadToEnd());
+
 			CheckProcessExecutionResult(process);
 
-			// Standard error is fully read before standard output, and both only after the process
-			// has exited.
-			return process.StandardOutput.ReadToEnd();
+			return output.Result;
 		}
 
 		private static Process ExecuteProcessSilently(ProcessStartInfo startInfo)
@@ -87,8 +90,6 @@ namespace Common.Helpers
 				startInfo.FileName = Path.Combine(Environment.GetEnvironmentVariable("windir"), Posh20Path); // use native powershell interpretator
 
 				var process = Guard.GetNotNull(Process.Start(startInfo), () => new ApplicationException("Process.Start returned null"));
-				// Waits with no timeout, so a script that never ends blocks the caller.
-				process.WaitForExit();
 				return process;
 			}
 			finally
@@ -109,6 +110,8 @@ namespace Common.Helpers
 		private static void CheckProcessExecutionResult(Process process)
 		{
 			var errorStreamContent = process.StandardError.ReadToEnd();
+			// Waits with no timeout, so a script that never ends blocks the caller.
+			process.WaitForExit();
 			// Output on the error stream fails the run even when the exit code is 0.
 			Guard.CheckTrue(process.ExitCode == 0 && errorStreamContent.IsNullOrWhiteSpace(),
 				() => new ApplicationException(string.Format(ExecutionErrorFormat, Environment.NewLine, process.StartInfo.FileName, process.StartInfo.Arguments, process.ExitCode, errorStreamContent)));
