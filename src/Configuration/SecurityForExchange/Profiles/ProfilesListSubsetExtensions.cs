@@ -111,11 +111,11 @@ namespace Configuration.SecurityForExchange.Profiles
         
         public static bool ContainsServer(this IProfileSettings profile, IServerProductInstallation serverInstallation)
         {
-            // DAG nodes are listed in profiles under their cluster name, the same way Members
-            // expands them. Other installations are listed by server identifier.
+            // DAG nodes may be listed in profiles under their cluster name, the same way Members
+            // expands them. Any installation may also be listed by server identifier.
             var memberIdentity = serverInstallation.ClusterType == ClusterType.Dag ? serverInstallation.ClusterName
                                                                                    : serverInstallation.ServerIdentifier;
-            return profile.ContainsServer(memberIdentity);
+            return profile.ContainsServer(memberIdentity) || profile.ContainsServer(serverInstallation.ServerIdentifier);
         }
 
         public static IProfileSettings GetServerProfile(this IEnumerable<IProfileSettings> @this, string profileMemberIdentity)
