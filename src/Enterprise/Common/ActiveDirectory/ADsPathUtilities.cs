@@ -44,7 +44,7 @@ namespace Enterprise.Common.ActiveDirectory
 
         private static string ConvertFromWinNTPath( string adsPath )
         {
-            var regularMatcher = Regex.Match( adsPath, @"://.+/(?<domain>.+)/(?<user>.+)" );
+            var regularMatcher = Regex.Match( adsPath, @"://(?:.+/)?(?<domain>[^/]+)/(?<user>.+)" );
 
             return regularMatcher.Result("${domain}\\${user}");
         }
