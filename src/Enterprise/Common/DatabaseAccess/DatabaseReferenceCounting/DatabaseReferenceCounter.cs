@@ -26,6 +26,9 @@ namespace Enterprise.Common.DatabaseAccess.DatabaseReferenceCounting
             {
                 using (var connection = new ThreadConnection(_databaseConnectionFactory))
                 {
+                    // Callers of Add take turns until the transaction ends, so only one of them can
+                    // find the table missing and create it.
+                    DatabaseUtilities.ExecuteNonQuery(connection.Connection, "EXEC sp_getapplock @Resource = 'dbo.DatabaseReferences', @LockMode = 'Exclusive', @LockOwner = 'Transaction'");
                     if (SqlServerDatabaseUtilities.TableExists(connection.Connection, "dbo.DatabaseReferences"))
                     {
                         DatabaseUtilities.ExecuteNonQuery(connection.Connection, "UPDATE dbo.DatabaseReferences SET ReferencesCount = ReferencesCount + 1");
