@@ -21,7 +21,7 @@ namespace Enterprise.Common.DatabaseAccess
         {
             AdvancedGuard.CheckValuesNotNull(new { connectionFactory });
 
-            // Runs before reuse so a stale or closed connection left over from an earlier misuse
+            // Runs before reuse so a stale or broken connection left over from an earlier misuse
             // is discarded and reported rather than handed out.
             CheckAndFixThreadConnectionInvariant();
             if (_connection == null)
@@ -87,7 +87,7 @@ namespace Enterprise.Common.DatabaseAccess
             }
             if (connection != null)
             {
-                if (connection.State == ConnectionState.Closed || connection.State == ConnectionState.Broken)
+                if (connection.State == ConnectionState.Broken)
                 {
                     connectionIsValid = false;
                     message = "Invalig thread connection state. Thread has connection in invalid state " + connection.State;
