@@ -30,21 +30,21 @@ namespace Enterprise.Common.ExtensionAlgorithms
       // The range is inclusive and counted in whole steps, so begin 0 and end 9 give a range of
       // 10.
       double range = rangeEnd - rangeBegin + 1;
-      // The remainder is taken from the value itself, not from value minus rangeBegin, so the
-      // result is anchored at zero. With range 10, 23 gives 3 and -3 gives 7.
-      double module = value % range;
+      // The remainder is taken from value minus rangeBegin, so the result is anchored at
+      // rangeBegin. With begin 0 and range 10, 23 gives 3 and -3 gives 7.
+      double module = (value - rangeBegin) % range;
       // The C# % operator keeps the sign of the dividend, so a negative remainder is shifted up by
       // one range.
       if (module < 0)
       {
-        return module + range;
+        return module + range + rangeBegin;
       }
-      return module;
+      return module + rangeBegin;
     }
 
     public static int GetValueInRangeCyclic(this int value, int rangeBegin, int rangeEnd)
     {
-      // Goes through the double overload, so the same zero-anchored wrap applies to integers, and
+      // Goes through the double overload, so the same wrap applies to integers, and
       // the cast back truncates.
       return (int)GetValueInRangeCyclic((double)value, (double)rangeBegin, (double)rangeEnd);
     }
