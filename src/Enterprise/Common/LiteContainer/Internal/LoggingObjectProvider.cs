@@ -32,7 +32,10 @@ namespace Enterprise.Common.LiteContainer.Internal
 				// resolution path.
 				_namesStack.Push( _objectName );
 				object value = _wrappedObjectProvider.GetObject();
-				_namesStack.Pop();
+				if( _namesStack.Count > 0 )
+				{
+					_namesStack.Pop();
+				}
 
 				return value;
 			}
