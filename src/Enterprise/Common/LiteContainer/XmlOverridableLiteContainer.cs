@@ -39,7 +39,7 @@ namespace Enterprise.Common.LiteContainer
                 var contextFactory = new ParametrizedContextFactory();
                 // Passes this container, not the owned one, so XML definitions can reference other
                 // objects, including overridden ones.
-                _applicationContext = contextFactory.CreateApplicationContext(null,"file://" + xmlFileName, "csObjectProvider", new SpringObjectProvider(this));
+                _applicationContext = contextFactory.CreateApplicationContext(null,"file://" + combinedPath, "csObjectProvider", new SpringObjectProvider(this));
 
                 logger.WriteInformation("XmlOverridableLiteContainer " + xmlFileName + " enabled");
             }
