@@ -39,7 +39,7 @@ namespace Enterprise.Common.Localizing
             CheckIsEnum<T>();
             // Localizes every value on each call; the string must match exactly one value,
             // otherwise Single throws.
-            return Enum.GetValues(typeof(T)).Cast<T>().Where(enumValue => GetLocalizedValue(enumValue, resourceProvider).Equals(localizedValue)).Single();
+            return Enum.GetValues(typeof(T)).Cast<T>().Where(enumValue => string.Equals(GetLocalizedValue(enumValue, resourceProvider), localizedValue)).Single();
         }
 
         private static void CheckIsEnum<T>()
@@ -54,8 +54,8 @@ namespace Enterprise.Common.Localizing
             {
                 return resource.ToString();
             }
-            // A missing resource yields null, and the reverse lookup then throws a
-            // NullReferenceException when it reaches that value.
+            // A missing resource yields null, and the reverse lookup then treats
+            // that value as not matching any non-null string.
             return null;                        
         }        
     }     
