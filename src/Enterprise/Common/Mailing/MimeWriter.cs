@@ -88,6 +88,7 @@ namespace Enterprise.Common.Mailing
         {
             // The "." line is the SMTP end-of-data marker, so these lines are meant to be written
             // straight into a DATA session.
+            yield return BoundaryLine + "--";
             yield return ".";
             yield return string.Empty;
             yield return string.Empty;
