@@ -8,6 +8,7 @@ namespace Enterprise.Common.ServiceInfrastructure
     public class OutprocTerminator : IProcessTerminator, ITerminationWaiter
     {
         readonly object _terminationObject;
+        bool _terminationRequested;
 
         public OutprocTerminator()
         {
@@ -16,13 +17,21 @@ namespace Enterprise.Common.ServiceInfrastructure
 
         public void StartTermination()
         {
-            // Pulse does not remember a signal. If no thread is waiting yet, the request is lost.
-            lock (_terminationObject) Monitor.Pulse(_terminationObject);
+            // Pulse does not remember a signal, so the request is also recorded in a flag.
+            lock (_terminationObject)
+            {
+                _terminationRequested = true;
+                Monitor.Pulse(_terminationObject);
+            }
         }
 
         public void WaitTermination()
         {
-            lock (_terminationObject) Monitor.Wait(_terminationObject);
+            lock (_terminationObject)
+            {
+                while (!_terminationRequested)
+                    Monitor.Wait(_terminationObject);
+            }
         }
     }
 }
