@@ -81,7 +81,7 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 					invalidator.Invalidate();
 					// Runs on the job executer so the caller's operation is not held up by dump
 					// creation and process teardown.
-					_jobExecuter.Add(() => DestroyService(saveDump: true));
+					_jobExecuter.Add(() => DestroyService(serviceHolder, saveDump: true));
 				}));
 			}, remainingTimeout);
 		}
@@ -139,12 +139,12 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 			Process serviceProcess = _serviceProcessStarter.Start(Actions.DoNothing);
 
 			ObjectsPool<IProvider> providerPool;
-			ServiceHolder serviceHolder;
+			ServiceHolder serviceHolder = null;
 
 			try
 			{
 				providerPool = new ObjectsPool<IProvider>(invalidator => new WrappingServiceProvider(_serviceProviderFromProcess.GetProviderFromProcess(serviceProcess), _toProvidedServicesAspectApplier), _maxServiceUsageCount);
-				serviceHolder = new ServiceHolder(providerPool, serviceProcess, _outprocKillerByProcessTerminator, ServiceProcessExitedEventHandler, _crashDumpCreator);
+				serviceHolder = new ServiceHolder(providerPool, serviceProcess, _outprocKillerByProcessTerminator, (sender, eventArgs) => DestroyService(serviceHolder, saveDump: false), _crashDumpCreator);
 			}
 			catch (Exception)
 			{
@@ -177,6 +177,19 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 			}
 
 			DestroyServiceAsync(destroyingService, saveDump);
+		}
+
+		private void DestroyService(ServiceHolder serviceHolder, bool saveDump)
+		{
+			lock (_syncRoot)
+			{
+				if (serviceHolder == _currentServiceHolder)
+				{
+					_serviceIsInitialized = false;
+				}
+			}
+
+			DestroyServiceAsync(serviceHolder, saveDump);
 		}
 
 		private void DestroyServiceAsync(ServiceHolder destroyingService, bool saveDump)
