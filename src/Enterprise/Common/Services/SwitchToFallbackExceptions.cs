@@ -15,7 +15,7 @@ namespace Enterprise.Common.Services
         public static bool IsStandardSwitchToFallbackException(Exception exception)
         {
             // Pass FaultExceptions, those fail because of programmer logical errors or access denied problems.
-            if (exception.GetType().IsGenericType && exception.GetType().GetGenericTypeDefinition() == typeof(FaultException<>))
+            if (exception is FaultException)
                 return false;
 
             if (exception is CommunicationException || exception is TimeoutException)
