@@ -51,7 +51,7 @@ static char *registry_find(const char *key, const char *name)
     return found;
 }
 
-uint32_t RegOpenKeyEx(uintptr_t hive, const char *sub_key, uint32_t options, uint32_t access, int32_t *result)
+uint32_t RegOpenKeyEx(uintptr_t hive, const char *sub_key, uint32_t options, uint32_t access, intptr_t *result)
 {
     (void)options; (void)access;
     const char *hive_text = hive_name(hive);
@@ -76,7 +76,7 @@ uint32_t RegOpenKeyEx(uintptr_t hive, const char *sub_key, uint32_t options, uin
     return ERROR_INVALID_HANDLE;
 }
 
-int32_t RegQueryValueEx(int32_t handle, const char *name, int32_t reserved, uint32_t *type, char *buffer, uint32_t *size)
+int32_t RegQueryValueEx(intptr_t handle, const char *name, int32_t reserved, uint32_t *type, char *buffer, uint32_t *size)
 {
     (void)reserved;
     if (handle < 1 || handle > MAX_KEYS || !open_keys[handle])
@@ -96,7 +96,7 @@ int32_t RegQueryValueEx(int32_t handle, const char *name, int32_t reserved, uint
     return error;
 }
 
-uint32_t RegCloseKey(int32_t handle)
+uint32_t RegCloseKey(intptr_t handle)
 {
     if (handle < 1 || handle > MAX_KEYS || !open_keys[handle])
         return ERROR_INVALID_HANDLE;

@@ -75,7 +75,7 @@ namespace Enterprise.Common
         {
             Guard.CheckNotNull(keyName, "keyName");
             Guard.CheckNotNull(propertyName, "propertyName");
-            int keyHandle = 0;
+            IntPtr keyHandle = IntPtr.Zero;
             try
             {
                 // The hive root key must be one of the three mapped keys, or the lookup throws
@@ -101,7 +101,7 @@ namespace Enterprise.Common
             {
                 // The handle is closed only if the open succeeded, on both the success and the
                 // failure path.
-                if (keyHandle != 0)
+                if (keyHandle != IntPtr.Zero)
                 {
                     RegCloseKey(keyHandle);
                 }
@@ -111,13 +111,13 @@ namespace Enterprise.Common
         }
 
         [DllImport("Advapi32.dll")]
-        private static extern uint RegOpenKeyEx(UIntPtr keyHandle, string subKeyName, uint options, SecurityAccessFlags samDesired, out int result);
+        private static extern uint RegOpenKeyEx(UIntPtr keyHandle, string subKeyName, uint options, SecurityAccessFlags samDesired, out IntPtr result);
 
         [DllImport("Advapi32.dll")]
-        private static extern uint RegCloseKey(int keyHandle);
+        private static extern uint RegCloseKey(IntPtr keyHandle);
 
         [DllImport("Advapi32.dll")]
-        private static extern int RegQueryValueEx(int keyHandle, string propertyName, int reserved, out uint storedDataType, StringBuilder valueBuffer, ref uint bufferSize);
+        private static extern int RegQueryValueEx(IntPtr keyHandle, string propertyName, int reserved, out uint storedDataType, StringBuilder valueBuffer, ref uint bufferSize);
 
         [Flags]
         private enum SecurityAccessFlags
