@@ -97,7 +97,10 @@ namespace Enterprise.Common.Threading
         /// </summary>
         public void Clear()
         {
-            _list.Clear();
+            while (_list.Count > 0)
+            {
+                ItemPurged(_list.Dequeue());
+            }
         }
     }
 }

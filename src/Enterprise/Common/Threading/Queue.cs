@@ -72,7 +72,17 @@ namespace Enterprise.Common.Threading
 
         void IQueue<T>.Clear()
         {
+            T[] purged = ToArray();
             Clear();
+
+            Action<T> handler = _itemPurged;
+            if (handler != null)
+            {
+                foreach (T item in purged)
+                {
+                    handler(item);
+                }
+            }
         }
     }
 }
