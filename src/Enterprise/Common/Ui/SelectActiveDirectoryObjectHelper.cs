@@ -95,9 +95,9 @@ namespace Enterprise.Common.Ui
             {
                 FormHelper.Show(processName, windowTitle, owner =>
                 {
-                    // The handle of the found window owns the dialog, keeping it in front of that
-                    // process's window.
-                    InternalSelectUser(picker, action, owner.Handle);
+                    // The handle of the found window, when one is found, owns the dialog, keeping it
+                    // in front of that process's window.
+                    InternalSelectUser(picker, action, owner != null ? owner.Handle : IntPtr.Zero);
                 });
             });
         }
