@@ -52,10 +52,13 @@ namespace Enterprise.Common.XmlSerialization
 		private static bool IsSerializedNull(XmlReader reader)
 		{
 			// Skips declaration, whitespace and comments up to the first element; a reader with no
-			// element at all loops here forever once at end of input.
+			// element at all is left to the underlying serializer once at end of input.
 			while (reader.NodeType != XmlNodeType.Element)
 			{
-				reader.Read();
+				if (!reader.Read())
+				{
+					return false;
+				}
 			}
 
 			// Only the exact string "true" counts as null; "1" or a missing attribute fall through
