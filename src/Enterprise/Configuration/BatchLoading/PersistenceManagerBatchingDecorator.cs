@@ -27,9 +27,16 @@ namespace Enterprise.Configuration.BatchLoading
 		{
 			// Build is not marshalled through the synchronization context, unlike Load.
 			this._batchLoadable.OnStartBatchLoading();
-			var result = this._decorated.Build();
-			// Skipped if Build throws, leaving the batch open.
-			this._batchLoadable.OnBatchLoaded();
+			object result;
+			try
+			{
+				result = this._decorated.Build();
+			}
+			finally
+			{
+				// Runs even if Build throws, so the batch is always closed.
+				this._batchLoadable.OnBatchLoaded();
+			}
 
 			return result;
 		}
@@ -44,13 +51,18 @@ namespace Enterprise.Configuration.BatchLoading
 
 		public void Load()
 		{
-			// Both batch calls go through Send so they run on the context thread; if Load throws,
-			// the end call is skipped.
+			// Both batch calls go through Send so they run on the context thread; the end call
+			// runs even if Load throws.
 			this._synchronizationContext.Send(() => this._batchLoadable.OnStartBatchLoading());
 
-			this._decorated.Load();
-
-			this._synchronizationContext.Send(() => this._batchLoadable.OnBatchLoaded());
+			try
+			{
+				this._decorated.Load();
+			}
+			finally
+			{
+				this._synchronizationContext.Send(() => this._batchLoadable.OnBatchLoaded());
+			}
 		}
 
 		public bool Validate()
