@@ -40,11 +40,11 @@ namespace Enterprise.Configuration.Persistence
         /// Should return false to stop fields visiting</param>
         protected virtual bool InternalVisitFields(object instance, Func<IFieldVisitorFuncContext, bool> visitFieldFunc)
         {
-            // A null field value ends this branch with false, and callers treat false as a stop,
-            // so a null nested object halts the whole walk.
+            // A null field value has nothing to walk, so this branch ends with true and the
+            // walk goes on with the remaining fields.
             if (instance == null)
             {
-                return false;
+                return true;
             }
 
             // Only non-public instance fields are visited; public and static fields are ignored.
@@ -71,7 +71,7 @@ namespace Enterprise.Configuration.Persistence
                         return false;
                     }
 
-                    if (field.IsInterfacesCollectionField)
+                    if (field.IsInterfacesCollectionField && field.FieldValue != null)
                     {
                         // Copied into an array so the callback may change the list without
                         // breaking the enumeration.
