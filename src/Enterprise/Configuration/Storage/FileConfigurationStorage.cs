@@ -63,8 +63,14 @@ namespace Enterprise.Configuration.Storage
                 {
                     // Writes to a temp file first, so a failed write leaves the old file in place.
                     File.WriteAllText(tempFile, serializedConfiguration);
-                    File.Delete(_configurationFileName);
-                    File.Move(tempFile, _configurationFileName);
+                    if (File.Exists(_configurationFileName))
+                    {
+                        File.Replace(tempFile, _configurationFileName, null);
+                    }
+                    else
+                    {
+                        File.Move(tempFile, _configurationFileName);
+                    }
                 }
                 finally
                 {
