@@ -51,8 +51,7 @@ namespace Enterprise.Configuration.Storage
             return new SubsetLoadingResult(RegistryContainsSubset(), () =>
                 {
                     var subset = _subsetTypeManager.CreateObject(_settingsType);
-                    // Loads all public properties, inherited ones included, while Save writes only
-                    // the declared ones.
+                    // Loads all public properties, inherited ones included, as Save writes them.
                     var subsetPublicProperties = subset.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public);
                     var storedValues = GetPropertiesValues(subsetPublicProperties);
                     // Only properties the registry actually returned a value for are set; the rest
@@ -73,8 +72,8 @@ namespace Enterprise.Configuration.Storage
             Guard.CheckNotNull(subset, "subset");
 
             var subsetPropertyValues = new Dictionary<PropertyInfo, object>();
-            // DeclaredOnly: inherited properties are not written.
-            foreach (var property in subset.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            // Inherited properties are written too, matching what Load reads.
+            foreach (var property in subset.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
                 subsetPropertyValues[property] = property.GetValue(subset, null);
             }
@@ -115,7 +114,7 @@ namespace Enterprise.Configuration.Storage
 
             lock (_syncLock)
             {
-                using (var root = GetSubsetRootRegKey())
+                using (var root = Registry.LocalMachine.OpenSubKey(_registryPath) ?? GetSubsetRootRegKey())
                 {
                     foreach (var propertyInfo in properties)
                     {
