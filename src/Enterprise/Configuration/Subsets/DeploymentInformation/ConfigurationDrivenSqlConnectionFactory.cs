@@ -48,8 +48,8 @@ namespace Enterprise.Configuration.Subsets.DeploymentInformation
             // instead of as a null dereference further on.
             _getSqlConfiguration = getSqlConfiguration.ToNotNullResultGuarded();
             _connectionTimeoutInSeconds = connectionTimeoutInSeconds;
-            // The logger may be null, but LogConnectionStringChangedIfItWas calls it with no null
-            // check.
+            // The logger may be null, in which case LogConnectionStringChangedIfItWas skips
+            // logging.
             _logger = logger;
             _resourceProvider = resourceProvider;
         }
@@ -107,6 +107,11 @@ namespace Enterprise.Configuration.Subsets.DeploymentInformation
                 oldConnectionString = _lastFactoryConnectionString;
 
                 _lastFactoryConnectionString = connectionString;
+            }
+
+            if (_logger == null)
+            {
+                return;
             }
 
             // Logging happens outside the lock. The first-use message reads the field again, so a
