@@ -20,7 +20,7 @@ namespace Enterprise.Logging.TraceListeners
     public class ConfigurableRollingFileTraceListener : TraceListener, ILogWriter
     {
         /// <summary>
-        /// _lock serialises writes to the inner listener, and _traceListenerCreationLock is taken
+        /// _lock serialises writes to the inner listener and is also taken
         /// while the inner listener is swapped.
         /// </summary>
         private readonly object _lock = new object();
@@ -137,7 +137,7 @@ namespace Enterprise.Logging.TraceListeners
 
             TraceListener temp;
 
-            lock (_traceListenerCreationLock)
+            lock (_lock)
             {
                 temp = _textFileTraceListener;
                 _textFileTraceListener = newTraceListener;
