@@ -33,7 +33,7 @@ namespace Enterprise.Logging.TraceListeners
         {
             AdvancedGuard.CheckValuesNotNull(new { configuration, fileRoller, formatter });
             // The directory must exist before the file list scans it and the roller opens files.
-            Directory.CreateDirectory(configuration.LogPath);
+            Directory.CreateDirectory(EnvironmentHelper.ReplaceEnvironmentVariables(configuration.LogPath));
             _jobExecuter = jobExecuter;
             _roller = fileRoller;
             _autoflush = configuration.Autoflush;
@@ -87,7 +87,7 @@ namespace Enterprise.Logging.TraceListeners
 
         public override void Flush()
         {
-            FlushIfRequired(_wrapped);
+            DoIfHasWrapped(() => _wrapped.Flush());
         }
 
         protected override void Dispose(bool disposing)
