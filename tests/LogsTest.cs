@@ -24,6 +24,19 @@ namespace Tests
         }
 
         [Fact]
+        public void WithoutTheDotNet2FrameworkFolderTheProductLogsAreStillGathered()
+        {
+            var logs = new LogsCollector();
+            using (StandInHost.MoveAway("Windows/Microsoft.NET/Framework/v2.0.50727"))
+            using (var folder = new TestFolder())
+            {
+                Gathering.Gather(folder, logs, logs.Attributes);
+
+                Assert.Equal(new[] { "Renvilia.log" }, folder.Entries("Info-ProductLogs (Recent).zip"));
+            }
+        }
+
+        [Fact]
         public void WithoutTheProductLogFolderOnlyTheEventLogsAreOffered()
         {
             using (StandInHost.MoveAway("Product/logs"))

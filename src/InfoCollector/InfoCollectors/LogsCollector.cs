@@ -82,14 +82,15 @@ namespace InfoCollector.InfoCollectors
                     System.Diagnostics.Trace.WriteLine(string.Format("Renvilia Log Folder is: {0}", renviliaLogPath));
                     var logPathFilesEnumerator = new FilePathEnumerator(renviliaLogPath, "*.*", System.IO.SearchOption.TopDirectoryOnly);
                     // The mscordacwks.dll of the v2.0.50727 framework is collected along with the
-                    // product logs; if that folder is absent, Directory.GetFiles throws when the
-                    // gatherer enumerates.
-                    var dotNetFilesEnumerator = new FilePathEnumerator(System.Environment.GetEnvironmentVariable("windir")
+                    // product logs; it is added only when that folder exists.
+                    var dotNetFolder = System.Environment.GetEnvironmentVariable("windir")
                         + System.IO.Path.DirectorySeparatorChar + "Microsoft.NET" + System.IO.Path.DirectorySeparatorChar + "Framework" +
-                        System.IO.Path.DirectorySeparatorChar + "v2.0.50727", "mscordacwks.dll", System.IO.SearchOption.TopDirectoryOnly);
+                        System.IO.Path.DirectorySeparatorChar + "v2.0.50727";
+                    var dotNetFilesEnumerator = new FilePathEnumerator(dotNetFolder, "mscordacwks.dll", System.IO.SearchOption.TopDirectoryOnly);
+                    var productFiles = System.IO.Directory.Exists(dotNetFolder) ? logPathFilesEnumerator.Concat(dotNetFilesEnumerator) : logPathFilesEnumerator;
                     // The concatenated sequence is lazy, so the directories are listed when files
                     // are grabbed, not when the gatherer is created.
-                    yield return new Enterprise.InfoCollector.GenericDataGatherer<FileGrabber>("prodlog", "Product Log", "Gathers Product logs", logPathFilesEnumerator.Concat(dotNetFilesEnumerator));
+                    yield return new Enterprise.InfoCollector.GenericDataGatherer<FileGrabber>("prodlog", "Product Log", "Gathers Product logs", productFiles);
                 }
                 else
                 {
