@@ -173,9 +173,9 @@ namespace InfoCollector
         private static void ProcessChangeOfCheckedState(TreeNode theNode, bool isChecked) {
             var entity = ExtractEntityFromTreeNode(theNode);
             entity.IsSelected = isChecked;
-            // Checking or clearing a node applies the same state to its direct children and their
+            // Checking or clearing a node applies the same state to all its descendants and their
             // entities.
-            theNode.Nodes.ForEach<TreeNode>(node => CheckNodeAndItsEntity(node, isChecked));
+            theNode.Nodes.ForEach<TreeNode>(node => CheckNodeAndDescendants(node, isChecked));
 
             if (theNode.Parent == null)
                 return;
@@ -183,13 +183,21 @@ namespace InfoCollector
             var parentNode = theNode.Parent;
             // A checked child always checks its parent; a parent is cleared only once none of its
             // children remain checked.
-            if (isChecked) {
-                CheckNodeAndItsEntity(parentNode, true);
-            } else {
-                if (CountCheckedChildren(parentNode) == 0) {
+            while (parentNode != null) {
+                if (isChecked) {
+                    CheckNodeAndItsEntity(parentNode, true);
+                } else {
+                    if (CountCheckedChildren(parentNode) != 0)
+                        return;
                     CheckNodeAndItsEntity(parentNode, false);
                 }
+                parentNode = parentNode.Parent;
             }
+        }
+
+        private static void CheckNodeAndDescendants(TreeNode node, bool isChecked) {
+            CheckNodeAndItsEntity(node, isChecked);
+            node.Nodes.ForEach<TreeNode>(child => CheckNodeAndDescendants(child, isChecked));
         }
 
         private static void CheckNodeAndItsEntity(TreeNode node, bool isChecked) {
