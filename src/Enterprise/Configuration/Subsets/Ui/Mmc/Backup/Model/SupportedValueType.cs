@@ -17,7 +17,7 @@ namespace Enterprise.Configuration.Subsets.Ui.Mmc.Backup.Model
         String = 4,
         DictionaryItem,
 
-        // The names SupportedValueType.2.cs gives the same types.
+        // Other names for the same types.
         Integer = Int64,
         Varchar = String,
         DateAndTime = DateTime
