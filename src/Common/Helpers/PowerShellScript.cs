@@ -89,8 +89,7 @@ namespace Common.Helpers
 				// host still starts the native PowerShell.
 				startInfo.FileName = Path.Combine(Environment.GetEnvironmentVariable("windir"), Posh20Path); // use native powershell interpretator
 
-				var process = Guard.GetNotNull(Process.Start(startInfo), () => new ApplicationException("Process.Start returned null"));
-				return process;
+				return Guard.GetNotNull(Process.Start(startInfo), () => new ApplicationException("Process.Start returned null"));
 			}
 			finally
 			{
