@@ -46,7 +46,7 @@ namespace Enterprise.Common.ExtensionAlgorithms
     {
       // Goes through the double overload, so the same wrap applies to integers, and
       // the cast back truncates.
-      return (int)GetValueInRangeCyclic((double)value, (double)rangeBegin, (double)rangeEnd);
+      return (int)GetValueInRangeCyclic((double)value, rangeBegin, rangeEnd);
     }
 
     /// <summary>
