@@ -24,7 +24,6 @@ namespace Enterprise.Logging.TraceListeners
         /// while the inner listener is swapped.
         /// </summary>
         private readonly object _lock = new object();
-        private readonly object _traceListenerCreationLock = new object();
 
         /// <summary>
         /// Replaced each time Configuration is set; writes go to whichever instance is current.

@@ -157,28 +157,10 @@ namespace Enterprise.Common.Services.ServiceProcessManagement
 			return serviceHolder;
 		}
 
-		private void ServiceProcessExitedEventHandler(object sender, EventArgs eventArgs)
-		{
-			DestroyService(saveDump: false);
-		}
-
 		/// <summary>
-		/// Only marks the service as needing a restart; the holder stays in _currentServiceHolder
-		/// until the next Reload replaces it.
+		/// Marks the service as needing a restart only when the holder is still the current one; the
+		/// holder stays in _currentServiceHolder until the next Reload replaces it.
 		/// </summary>
-		private void DestroyService(bool saveDump)
-		{
-			ServiceHolder destroyingService;
-
-			lock (_syncRoot)
-			{
-				_serviceIsInitialized = false;
-				destroyingService = _currentServiceHolder;
-			}
-
-			DestroyServiceAsync(destroyingService, saveDump);
-		}
-
 		private void DestroyService(ServiceHolder serviceHolder, bool saveDump)
 		{
 			lock (_syncRoot)
