@@ -133,8 +133,9 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 			Dictionary<string, object[]> queryResult)
 		{
 			// Takes the first CN of the owning server's DN; e.g. "CN=MB01,CN=Servers,..." gives
-			// "MB01". Throws if the attribute is missing.
-			var v = queryResult[MsExchOwningServerAttribute].First().ToString();
+			// "MB01". Without that attribute the master server or availability group is read.
+			var v = queryResult[IsAttributeAvailable(queryResult, MsExchOwningServerAttribute)
+				? MsExchOwningServerAttribute : MsExchMasterServerOrAvailabilityGroupAttribute].First().ToString();
 			Match match = Regex.Match(v, @"CN=(?<owningServer>.+?),CN=");
 			return match.Result("${owningServer}");
 		}
@@ -170,8 +171,7 @@ namespace Configuration.SecurityForExchange.ExchangeServer
 				return false;
 			}
 
-			// Either attribute is enough to pass here, though the owning-server attribute is what
-			// is read later.
+			// Either attribute is enough to pass here; the owning-server attribute is read first.
 			bool isGetAvailable = IsAttributeAvailable(queryResult,
 										MsExchMasterServerOrAvailabilityGroupAttribute) ||
 								  IsAttributeAvailable(queryResult,

@@ -17,10 +17,9 @@ namespace Enterprise.Common.DatabaseAccess
         #region Static Fields
 
         /// <summary>
-        /// Matches GO with any surrounding whitespace, case-sensitive and not anchored to a line,
-        /// so a "GO" inside an identifier or string literal also splits the script.
+        /// Matches GO in any case on a line of its own, with any surrounding whitespace.
         /// </summary>
-        private static readonly Regex ScriptPattern = new Regex(@"\s*GO\s*");
+        private static readonly Regex ScriptPattern = new Regex(@"^\s*GO\s*$", RegexOptions.IgnoreCase | RegexOptions.Multiline);
 
         #endregion
 
@@ -126,11 +125,13 @@ namespace Enterprise.Common.DatabaseAccess
         {
             AdvancedGuard.CheckValuesNotNull(new { resultExtractFunc });
 
-            // The command is disposed as soon as this method returns, before the lazy enumerable
-            // runs its reader.
+            // The command is disposed once the enumeration has read its rows.
             using (var command = CreateCommand(connection, sql, new Dictionary<string, object>()))
             {
-                return command.ExecuteReaderEnum(resultExtractFunc);
+                foreach (var result in command.ExecuteReaderEnum(resultExtractFunc))
+                {
+                    yield return result;
+                }
             }
         }
 
@@ -265,11 +266,6 @@ namespace Enterprise.Common.DatabaseAccess
             }
         }
 
-        /// <remarks>
-        /// This function might return an empty string as one of the results.
-        /// For example, this could happen if the start of <paramref name="sqlScript"/> contains a 'GO'.
-        /// However, as long as SQL Server ignores empty strings, it's perfect.
-        /// </remarks>
         [NotNull, ItemNotNull]
         [SuppressMessage("ReSharper", "LoopCanBeConvertedToQuery", Justification = "Yield...")]
         public static IEnumerable<string> SplitSqlScript([NotNull, InstantHandle] string sqlScript)
@@ -287,9 +283,12 @@ namespace Enterprise.Common.DatabaseAccess
                 var curIndex = 0;
                 foreach (Match curMatch in scriptMatches)
                 {
-                    // A GO at the very start yields an empty first batch; consecutive separators
-                    // also yield empty batches.
-                    yield return sqlScript.Substring(curIndex, curMatch.Index - curIndex);
+                    // A GO at the very start or consecutive separators leave an empty batch,
+                    // which is skipped.
+                    if (curMatch.Index > curIndex)
+                    {
+                        yield return sqlScript.Substring(curIndex, curMatch.Index - curIndex);
+                    }
 
                     curIndex = curMatch.Index + curMatch.Length;
                 }
